@@ -1041,7 +1041,9 @@ namespace JI_4516ControlApplication
 
         private void userManualToolStripMenuItem_Click(object sender, EventArgs e)
         {
-
+            // The manual ships beside the exe as plain text.
+            string manualPath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "UserManual.txt");
+            MessageBox.Show(System.IO.File.ReadAllText(manualPath), "User manual");
         }
 
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
