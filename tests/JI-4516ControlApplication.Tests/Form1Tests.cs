@@ -62,14 +62,20 @@ namespace JI_4516ControlApplication.Tests
             typeof(Form1).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
-        private string Switches()
+        // The texts of the eight controls named prefix + n + suffix, from 8 down to 1.
+        private string Row(string prefix, string suffix)
         {
             string states = "";
             for (int n = 8; n >= 1; n--)
             {
-                states += Text("sw" + n + "Button");
+                states += Text(prefix + n + suffix);
             }
             return states;
+        }
+
+        private string Switches()
+        {
+            return Row("sw", "Button");
         }
 
         // Opens the menu item's modal dialog, hands the dialog to look at, then closes it.
@@ -172,12 +178,7 @@ namespace JI_4516ControlApplication.Tests
             Tick("getInputTimer_Tick");
             Assert.Equal("3C", Text("inputHexTextBox"));
             Assert.Equal("0011 1100", Text("inputBinTextBox"));
-            string levels = "";
-            for (int n = 8; n >= 1; n--)
-            {
-                levels += Text("IN" + n + "textBox");
-            }
-            Assert.Equal("00111100", levels);
+            Assert.Equal("00111100", Row("IN", "textBox"));
         }
 
         [Fact]
