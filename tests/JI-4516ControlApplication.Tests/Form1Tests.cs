@@ -87,7 +87,7 @@ namespace JI_4516ControlApplication.Tests
             {
                 foreach (Form open in Application.OpenForms)
                 {
-                    if (open != form && dialog == null)
+                    if (open != form)
                     {
                         dialog = open;
                         timer.Stop();
