@@ -945,8 +945,11 @@ namespace JI_4516ControlApplication
         private void startWDTServiceButton_Click(object sender, EventArgs e)
         {
             // Sends the start sequence before the first service write, so the first "WT" comes one
-            // full period after the start.
-            WDT_StartSequenceMethod();
+            // full period after the start. When the board refuses it, the service does not start.
+            if (!WDT_StartSequenceMethod())
+            {
+                return;
+            }
 
             // The up-down range of 0.1 to 25.5 s gives 100 to 25500 ms. For example, 2.5 becomes
             // 2500.
@@ -989,7 +992,7 @@ namespace JI_4516ControlApplication
 
         //***********************************************************************
         //***********************************************************************
-        private void WDT_StartSequenceMethod()
+        private bool WDT_StartSequenceMethod()
         {
             // WDT Start Sequence: "WS53","WS96","WS12".
             // Write start sequence for WDT to start ticking
@@ -997,22 +1000,23 @@ namespace JI_4516ControlApplication
             if (JI4516_Device.Write("WS53") != 0)
             {
                 statusTextBox.Text = "Error: Start";
-                return;
+                return false;
             }
             else
                 if (JI4516_Device.Write("WS96") != 0)
                 {
                     statusTextBox.Text = "Error: Start";
-                    return;
+                    return false;
                 }
                 else
                     if (JI4516_Device.Write("WS12") != 0)
                     {
                         statusTextBox.Text = "Error: Start";
-                        return;
+                        return false;
                     }
 
             statusTextBox.Text = "OK: WDT Start Seq. ";
+            return true;
         }
 
         //***********************************************************************

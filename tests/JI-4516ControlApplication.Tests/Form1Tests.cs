@@ -222,6 +222,18 @@ namespace JI_4516ControlApplication.Tests
         }
 
         [Fact]
+        public void WatchdogServiceDoesNotStartWhenTheBoardRefusesTheStartSequence()
+        {
+            Click("USBopenButton");
+            // The board stops answering after Open.
+            Member<JI4516A_NET.JI4516>("JI4516_Device").Close();
+            Click("startWDTServiceButton");
+            Assert.Equal("Error: Start", Text("statusTextBox"));
+            Assert.False(Member<System.Windows.Forms.Timer>("WDTServiceTimer").Enabled);
+            Assert.True(Member<Button>("startWDTServiceButton").Enabled);
+        }
+
+        [Fact]
         public void WatchdogTimeOutForcesTheSafePatternUntilClose()
         {
             Environment.SetEnvironmentVariable("JI4516_TIMEOUT", "01");
